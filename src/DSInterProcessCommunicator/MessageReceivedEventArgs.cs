@@ -1,0 +1,9 @@
+using System;
+
+namespace DSInterProcessCommunicator
+{
+	public class MessageReceivedEventArgs : EventArgs
+	{
+		public object Message { get; set; }
+	}
+}
